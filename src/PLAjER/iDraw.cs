@@ -129,7 +129,7 @@ namespace PLAjER
                     HorizontalAlignment = HorizontalAlignment.Left,
                     VerticalAlignment = VerticalAlignment.Top,
                     Margin = new Thickness(106 * S, 10 * S, 0, 0),
-                    Source = iImage.ToBitmapImage(Resources._128_new, ImageFormat.Png)
+                    Source = Imaging.BitmapToBitmapImage(Resources._128_new)
                 };
                 NewBorder.Children.Add(AddNew);
             }
@@ -232,7 +232,7 @@ namespace PLAjER
                 HorizontalAlignment = System.Windows.HorizontalAlignment.Right,
                 VerticalAlignment = VerticalAlignment.Bottom,
                 Background = new SolidColorBrush(Color.FromArgb(255, 255, 94, 2)),
-                OpacityMask = new ImageBrush(iImage.ToBitmapImage(Resources.plajer_logo, ImageFormat.Png)),
+                OpacityMask = new ImageBrush(Imaging.BitmapToBitmapImage(Resources.plajer_logo)),
                 Height = 30 * S,
                 Width = 71 * S,
                 BorderBrush = null,
