@@ -1,3 +1,4 @@
+using System.Text.Json.Serialization;
 using System.Windows.Media.Imaging;
 
 namespace PLAjER
@@ -18,6 +19,7 @@ namespace PLAjER
         public string genre;
         public string actors;
         public sScore score;
+        [JsonIgnore] // loaded from Posters/, not from movies.json
         public BitmapImage poster;
         public string trailer; //trailer
         public string torrent; //torrent link
