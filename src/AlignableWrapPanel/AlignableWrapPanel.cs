@@ -90,18 +90,17 @@ namespace AlignableWrapPanel
 
                     accumulatedHeight += curLineSize.Height;
                     curLineSize = sz;
+                    firstInLine = i;
 
                     if (sz.Width > arrangeBounds.Width) //if it's the only element on line then give it a line of its own
                     {
-                        // The ++i consumes the oversized child here, so the loop's own increment
-                        // skips past it and firstInLine points at the next child.
-                        ArrangeLine(accumulatedHeight, sz, arrangeBounds.Width, i, ++i);
+                        // The oversized child is placed on a line of its own here, so, as in
+                        // MeasureOverride, the next child starts a fresh empty line.
+                        ArrangeLine(accumulatedHeight, sz, arrangeBounds.Width, i, i + 1);
                         accumulatedHeight += sz.Height;
                         curLineSize = new Size();
-
+                        firstInLine = i + 1;
                     }
-
-                    firstInLine = i;
                 }
                 else //continue to accumulate a line
                 {
