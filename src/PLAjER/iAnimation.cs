@@ -1,6 +1,7 @@
 using System;
 using System.Windows;
 using System.Windows.Controls;
+using System.Windows.Media.Effects;
 using System.Windows.Media.Animation;
 
 namespace PLAjER
@@ -12,10 +13,12 @@ namespace PLAjER
     static class iAnimation
     {
         /// <summary>
-        /// Keyframes run from 0 to 20 over speed, targeting the Effect property.
+        /// Gives the target a new BlurEffect and runs its Radius from 0 to 20 over speed.
         /// </summary>
         public static void CreateBlur(this Grid target, TimeSpan speed)
         {
+            target.Effect = new BlurEffect();
+
             System.Windows.Media.Animation.Storyboard storyboard = new System.Windows.Media.Animation.Storyboard();
             storyboard.Duration = new Duration(speed);
 
@@ -25,14 +28,15 @@ namespace PLAjER
             blur.KeyFrames.Add(new EasingDoubleKeyFrame(20, KeyTime.FromTimeSpan(speed)));
 
             Storyboard.SetTarget(blur, target);
-            Storyboard.SetTargetProperty(blur, new PropertyPath(UIElement.EffectProperty));
+            Storyboard.SetTargetProperty(blur, new PropertyPath("(UIElement.Effect).(BlurEffect.Radius)"));
 
             storyboard.Children.Add(blur);
             storyboard.Begin();
         }
 
         /// <summary>
-        /// Keyframes run from 20 to 0 over speed, and the target property here is Width.
+        /// Runs the Radius of the target's BlurEffect, which CreateBlur gave it, from 20 to 0 over
+        /// speed.
         /// </summary>
         public static void RemoveBlur(this Grid target, TimeSpan speed)
         {
@@ -45,7 +49,7 @@ namespace PLAjER
             blur.KeyFrames.Add(new EasingDoubleKeyFrame(0, KeyTime.FromTimeSpan(speed)));
 
             Storyboard.SetTarget(blur, target);
-            Storyboard.SetTargetProperty(blur, new PropertyPath(FrameworkElement.WidthProperty));
+            Storyboard.SetTargetProperty(blur, new PropertyPath("(UIElement.Effect).(BlurEffect.Radius)"));
 
             storyboard.Children.Add(blur);
             storyboard.Begin();
