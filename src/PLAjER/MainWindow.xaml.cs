@@ -37,6 +37,7 @@ namespace PLAjER
             App.Movie = JsonSerializer.Deserialize<sMovie[]>(File.ReadAllText(Path.Combine(App.CurrentPath, "movies.json")), new JsonSerializerOptions { IncludeFields = true });
             App.MoviesCount = App.Movie.Length;
             ImagePoster = new Image[App.MoviesCount];
+            ImageBrush ShareIcon = new ImageBrush(Imaging.BitmapToBitmapImage(Properties.Resources._32_share));
 
             for (int j = 0; j < App.MoviesCount; j++)
             {
@@ -46,7 +47,7 @@ namespace PLAjER
                 Button Share = new Button
                 {
                     Style = (Style)FindResource("Flat_Button"),
-                    Background = new ImageBrush(Imaging.BitmapToBitmapImage(Properties.Resources._32_share)),
+                    Background = ShareIcon,
                     Width = 32,
                     Height = 32,
                     Tag = j
