@@ -3,7 +3,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media.Imaging;
 using System.Windows.Media;
-using System.Drawing.Imaging;
 using PLAjER.Properties;
 
 namespace PLAjER
