@@ -347,12 +347,16 @@ namespace PLAjER
 
             renderBitmap.Render(diagram);
 
-            // Clipboard errors are swallowed, so a failed copy leaves no image and raises nothing.
+            // A failed copy, for example while another program holds the clipboard, is reported
+            // to the user instead of being taken for a copied image.
             try
             {
                 System.Windows.Clipboard.SetImage(BitmapFrame.Create(renderBitmap));
             }
-            catch { }
+            catch (Exception ex)
+            {
+                System.Windows.MessageBox.Show(ex.Message);
+            }
         }
 
     }
