@@ -22,7 +22,6 @@ namespace PLAjER
             Button btn = (Button)sender;
             int j = Convert.ToInt32(btn.Tag);
 
-            System.Windows.Media.SolidColorBrush SC1 = new System.Windows.Media.SolidColorBrush(System.Windows.Media.Color.FromArgb(125, 0, 0, 0));
             System.Windows.Media.SolidColorBrush SC2 = new System.Windows.Media.SolidColorBrush(System.Windows.Media.Color.FromArgb(255, 200, 200, 200));
 
             // Scale for every size on the card. With S = 1.5 the card is 540 × 1.5 = 810 wide with
