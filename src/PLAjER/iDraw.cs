@@ -28,7 +28,7 @@ namespace PLAjER
             // a 15 margin.
             double S = 1.5;
 
-            Grid NewBorder = new Grid()
+            Grid CardGrid = new Grid()
             {
                 Width = 540 * S,
                 Margin = new Thickness(10 * S),
@@ -44,7 +44,7 @@ namespace PLAjER
                 BorderThickness = new Thickness(1),
             };
 
-            NewBorder.Children.Add(CoverBorder);
+            CardGrid.Children.Add(CoverBorder);
 
             StackPanel NewPoster = new StackPanel()
             {
@@ -87,7 +87,7 @@ namespace PLAjER
             // Rating label and IMDb badge appear only when the score text is non-empty.
             if (!string.IsNullOrEmpty(App.Movie[j].score.imdb))
             {
-                Label IbdmLabel = new Label
+                Label ImdbLabel = new Label
                 {
                     Content = App.Movie[j].score.imdb,
                     HorizontalAlignment = System.Windows.HorizontalAlignment.Right,
@@ -99,7 +99,7 @@ namespace PLAjER
                     Padding = new Thickness(0, 0, 0, 0),
                     VerticalContentAlignment = VerticalAlignment.Center
                 };
-                PosterGrid.Children.Add(IbdmLabel);
+                PosterGrid.Children.Add(ImdbLabel);
 
                 Button ImdbButton = new Button
                 {
@@ -114,7 +114,7 @@ namespace PLAjER
                 PosterGrid.Children.Add(ImdbButton);
             }
 
-            NewBorder.Children.Add(NewPoster);
+            CardGrid.Children.Add(NewPoster);
 
             // A "new" badge is laid over the poster's upper right. 106 × 1.5 + 64 × 1.5 = 255,
             // which is the poster's right edge (15 + 240).
@@ -129,7 +129,7 @@ namespace PLAjER
                     Margin = new Thickness(106 * S, 10 * S, 0, 0),
                     Source = Imaging.BitmapToBitmapImage(Resources._128_new)
                 };
-                NewBorder.Children.Add(AddNew);
+                CardGrid.Children.Add(AddNew);
             }
 
             // The left margin of 180 × 1.5 = 270 starts the text just after the poster column,
@@ -238,7 +238,7 @@ namespace PLAjER
             };
             MovieDetailsGrid.Children.Add(PlajerIcon);
 
-            NewBorder.Children.Add(MovieDetailsGrid);
+            CardGrid.Children.Add(MovieDetailsGrid);
 
             var myDropShadowEffect = new System.Windows.Media.Effects.DropShadowEffect
             {
@@ -250,19 +250,19 @@ namespace PLAjER
 
             // The background layer is the same poster, blurred and filled to cover. Because it has
             // no fixed size, it is sized after layout below.
-            ImageBrush b = new ImageBrush(NewImage.Source);
-            b.Stretch = System.Windows.Media.Stretch.UniformToFill;
+            ImageBrush BlurBrush = new ImageBrush(NewImage.Source);
+            BlurBrush.Stretch = System.Windows.Media.Stretch.UniformToFill;
 
             // The negative margin of -75 pushes the blurred layer past the top-left edge, so the
             // blur's soft rim falls outside the captured area.
-            Grid MyGrid = new Grid()
+            Grid BlurGrid = new Grid()
             {
-                Background = b,
+                Background = BlurBrush,
                 Margin = new Thickness(-50 * S, -50 * S, 0, 0),
             };
             // Add order sets the z-order: blurred poster, then dark translucent panel, then the
             // card on top.
-            MainWindow.SelfRef.ShareMap.Children.Add(MyGrid);
+            MainWindow.SelfRef.ShareMap.Children.Add(BlurGrid);
 
             var myBlurEffect = new System.Windows.Media.Effects.BlurEffect
             {
@@ -270,31 +270,31 @@ namespace PLAjER
                 RenderingBias = System.Windows.Media.Effects.RenderingBias.Quality
             };
 
-            MyGrid.Effect = myBlurEffect;
+            BlurGrid.Effect = myBlurEffect;
 
-            // The 15 margin matches NewBorder's, so the dark panel sits exactly behind the card.
-            Grid MyGrid2 = new Grid()
+            // The 15 margin matches CardGrid's, so the dark panel sits exactly behind the card.
+            Grid PanelGrid = new Grid()
             {
                 Background = new SolidColorBrush(Color.FromArgb(191, 34, 34, 34)),
                 Margin = new Thickness(10 * S)
             };
-            MainWindow.SelfRef.ShareMap.Children.Add(MyGrid2);
-            MyGrid2.Effect = myDropShadowEffect;
+            MainWindow.SelfRef.ShareMap.Children.Add(PanelGrid);
+            PanelGrid.Effect = myDropShadowEffect;
 
-            MainWindow.SelfRef.ShareMap.Children.Add(NewBorder);
+            MainWindow.SelfRef.ShareMap.Children.Add(CardGrid);
             // Forces layout now, because the card's height depends on text wrapping and
             // ActualWidth and ActualHeight are needed right away.
-            NewBorder.UpdateLayout();
+            CardGrid.UpdateLayout();
 
             // The extra 150 × 1.5 = 225 covers the -75 offset plus blur spill on the far side.
             // With a card width of 810, the layer is 1035 wide.
-            MyGrid.Width = NewBorder.ActualWidth + 150 * S;
-            MyGrid.Height = NewBorder.ActualHeight + 150 * S;
-            MyGrid2.Width = NewBorder.ActualWidth;
-            MyGrid2.Height = NewBorder.ActualHeight;
+            BlurGrid.Width = CardGrid.ActualWidth + 150 * S;
+            BlurGrid.Height = CardGrid.ActualHeight + 150 * S;
+            PanelGrid.Width = CardGrid.ActualWidth;
+            PanelGrid.Height = CardGrid.ActualHeight;
 
             // Capture size is the card plus both 15 margins, for example 810 + 30 = 840 wide.
-            ExportToClipboard(MainWindow.SelfRef.ShareMap, NewBorder.ActualWidth + 20 * S, NewBorder.ActualHeight + 20 * S);
+            ExportToClipboard(MainWindow.SelfRef.ShareMap, CardGrid.ActualWidth + 20 * S, CardGrid.ActualHeight + 20 * S);
             // Clearing afterwards keeps ShareMap empty for the next card, so layers do not stack
             // up across shares.
             MainWindow.SelfRef.ShareMap.Children.Clear();
