@@ -19,12 +19,12 @@ namespace PLAjER
         {
             target.Effect = new BlurEffect();
 
-            System.Windows.Media.Animation.Storyboard storyboard = new System.Windows.Media.Animation.Storyboard();
+            Storyboard storyboard = new Storyboard();
             storyboard.Duration = new Duration(speed);
 
             DoubleAnimationUsingKeyFrames blur = new DoubleAnimationUsingKeyFrames();
             blur.Duration = new Duration(speed);
-            blur.KeyFrames.Add(new EasingDoubleKeyFrame(0, KeyTime.FromTimeSpan(new TimeSpan(0, 0, 0, 0, 0))));
+            blur.KeyFrames.Add(new EasingDoubleKeyFrame(0, KeyTime.FromTimeSpan(TimeSpan.Zero)));
             blur.KeyFrames.Add(new EasingDoubleKeyFrame(20, KeyTime.FromTimeSpan(speed)));
 
             Storyboard.SetTarget(blur, target);
@@ -40,12 +40,12 @@ namespace PLAjER
         /// </summary>
         public static void RemoveBlur(this Grid target, TimeSpan speed)
         {
-            System.Windows.Media.Animation.Storyboard storyboard = new System.Windows.Media.Animation.Storyboard();
+            Storyboard storyboard = new Storyboard();
             storyboard.Duration = new Duration(speed);
 
             DoubleAnimationUsingKeyFrames blur = new DoubleAnimationUsingKeyFrames();
             blur.Duration = new Duration(speed);
-            blur.KeyFrames.Add(new EasingDoubleKeyFrame(20, KeyTime.FromTimeSpan(new TimeSpan(0, 0, 0, 0, 0))));
+            blur.KeyFrames.Add(new EasingDoubleKeyFrame(20, KeyTime.FromTimeSpan(TimeSpan.Zero)));
             blur.KeyFrames.Add(new EasingDoubleKeyFrame(0, KeyTime.FromTimeSpan(speed)));
 
             Storyboard.SetTarget(blur, target);
@@ -62,13 +62,13 @@ namespace PLAjER
         /// </summary>
         public static void ShowSearch(this Control target, double startWidth, double endWidth)
         {
-            System.Windows.Media.Animation.Storyboard storyboard = new System.Windows.Media.Animation.Storyboard();
+            Storyboard storyboard = new Storyboard();
             storyboard.Duration = new Duration(new TimeSpan(0, 0, 0, 0, 200));
 
             DoubleAnimationUsingKeyFrames expandAnimation = new DoubleAnimationUsingKeyFrames();
 
             expandAnimation.Duration = new Duration(new TimeSpan(0, 0, 0, 0, 200));
-            expandAnimation.KeyFrames.Add(new EasingDoubleKeyFrame(startWidth, KeyTime.FromTimeSpan(new TimeSpan(0, 0, 0, 0, 0))));
+            expandAnimation.KeyFrames.Add(new EasingDoubleKeyFrame(startWidth, KeyTime.FromTimeSpan(TimeSpan.Zero)));
             expandAnimation.KeyFrames.Add(new EasingDoubleKeyFrame(endWidth, KeyTime.FromTimeSpan(new TimeSpan(0, 0, 0, 0, 200))));
 
             //Get the target object and property path.
@@ -85,13 +85,13 @@ namespace PLAjER
         /// </summary>
         public static void ExpandPoster(this Grid target, double startWidth, double endWidth, TimeSpan speed)
         {
-            System.Windows.Media.Animation.Storyboard storyboard = new System.Windows.Media.Animation.Storyboard();
+            Storyboard storyboard = new Storyboard();
             storyboard.Duration = new Duration(speed);
 
             DoubleAnimationUsingKeyFrames expandAnimation = new DoubleAnimationUsingKeyFrames();
 
             expandAnimation.Duration = new Duration(speed);
-            expandAnimation.KeyFrames.Add(new EasingDoubleKeyFrame(startWidth, KeyTime.FromTimeSpan(new TimeSpan(0, 0, 0, 0, 0))));
+            expandAnimation.KeyFrames.Add(new EasingDoubleKeyFrame(startWidth, KeyTime.FromTimeSpan(TimeSpan.Zero)));
             expandAnimation.KeyFrames.Add(new EasingDoubleKeyFrame(endWidth, KeyTime.FromTimeSpan(speed)));
 
             Storyboard.SetTarget(expandAnimation, target);
@@ -107,30 +107,30 @@ namespace PLAjER
         /// </summary>
         public static void ChangeShareMapSize(this Canvas target, double Width, double Height, TimeSpan speed)
         {
-            System.Windows.Media.Animation.Storyboard storyboard = new System.Windows.Media.Animation.Storyboard();
+            Storyboard storyboard = new Storyboard();
             storyboard.Duration = new Duration(speed);
 
-            DoubleAnimationUsingKeyFrames expandAnimation = new DoubleAnimationUsingKeyFrames();
-            DoubleAnimationUsingKeyFrames expandAnimation1 = new DoubleAnimationUsingKeyFrames();
+            DoubleAnimationUsingKeyFrames widthAnimation = new DoubleAnimationUsingKeyFrames();
+            DoubleAnimationUsingKeyFrames heightAnimation = new DoubleAnimationUsingKeyFrames();
 
-            expandAnimation.Duration = new Duration(speed);
-            expandAnimation1.Duration = new Duration(speed);
+            widthAnimation.Duration = new Duration(speed);
+            heightAnimation.Duration = new Duration(speed);
 
             // Each call restarts from zero size, not from the current size.
-            expandAnimation.KeyFrames.Add(new EasingDoubleKeyFrame(0, KeyTime.FromTimeSpan(new TimeSpan(0, 0, 0, 0, 0))));
-            expandAnimation.KeyFrames.Add(new EasingDoubleKeyFrame(Width, KeyTime.FromTimeSpan(speed)));
+            widthAnimation.KeyFrames.Add(new EasingDoubleKeyFrame(0, KeyTime.FromTimeSpan(TimeSpan.Zero)));
+            widthAnimation.KeyFrames.Add(new EasingDoubleKeyFrame(Width, KeyTime.FromTimeSpan(speed)));
 
-            expandAnimation1.KeyFrames.Add(new EasingDoubleKeyFrame(0, KeyTime.FromTimeSpan(new TimeSpan(0, 0, 0, 0, 0))));
-            expandAnimation1.KeyFrames.Add(new EasingDoubleKeyFrame(Height, KeyTime.FromTimeSpan(speed)));
+            heightAnimation.KeyFrames.Add(new EasingDoubleKeyFrame(0, KeyTime.FromTimeSpan(TimeSpan.Zero)));
+            heightAnimation.KeyFrames.Add(new EasingDoubleKeyFrame(Height, KeyTime.FromTimeSpan(speed)));
 
-            Storyboard.SetTarget(expandAnimation, target);
-            Storyboard.SetTargetProperty(expandAnimation, new PropertyPath(FrameworkElement.WidthProperty));
+            Storyboard.SetTarget(widthAnimation, target);
+            Storyboard.SetTargetProperty(widthAnimation, new PropertyPath(FrameworkElement.WidthProperty));
 
-            Storyboard.SetTarget(expandAnimation1, target);
-            Storyboard.SetTargetProperty(expandAnimation1, new PropertyPath(FrameworkElement.HeightProperty));
+            Storyboard.SetTarget(heightAnimation, target);
+            Storyboard.SetTargetProperty(heightAnimation, new PropertyPath(FrameworkElement.HeightProperty));
 
-            storyboard.Children.Add(expandAnimation);
-            storyboard.Children.Add(expandAnimation1);
+            storyboard.Children.Add(widthAnimation);
+            storyboard.Children.Add(heightAnimation);
             storyboard.Begin();
         }
     }
