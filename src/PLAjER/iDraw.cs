@@ -22,7 +22,7 @@ namespace PLAjER
             Button btn = (Button)sender;
             int j = Convert.ToInt32(btn.Tag);
 
-            System.Windows.Media.SolidColorBrush SC2 = new System.Windows.Media.SolidColorBrush(System.Windows.Media.Color.FromArgb(255, 200, 200, 200));
+            SolidColorBrush SC2 = new SolidColorBrush(Color.FromArgb(255, 200, 200, 200));
 
             // Scale for every size on the card. With S = 1.5 the card is 540 × 1.5 = 810 wide with
             // a 15 margin.
@@ -40,7 +40,7 @@ namespace PLAjER
             // sits under the content.
             Border CoverBorder = new Border()
             {
-                BorderBrush = new System.Windows.Media.SolidColorBrush(System.Windows.Media.Color.FromArgb(255, 50, 50, 50)),
+                BorderBrush = new SolidColorBrush(Color.FromArgb(255, 50, 50, 50)),
                 BorderThickness = new Thickness(1),
             };
 
@@ -74,13 +74,13 @@ namespace PLAjER
             Label Year = new Label
             {
                 Content = App.Movie[j].year,
-                Foreground = new System.Windows.Media.SolidColorBrush(System.Windows.Media.Color.FromArgb(255, 160, 160, 160)),
+                Foreground = new SolidColorBrush(Color.FromArgb(255, 160, 160, 160)),
                 HorizontalAlignment = HorizontalAlignment.Left,
                 VerticalAlignment = VerticalAlignment.Top,
                 Margin = new Thickness(0),
                 FontSize = 11 * S,
                 Padding = new Thickness(0),
-                FontFamily = new System.Windows.Media.FontFamily("Segoe UI Semibold")
+                FontFamily = new FontFamily("Segoe UI Semibold")
             };
             PosterGrid.Children.Add(Year);
 
@@ -90,12 +90,12 @@ namespace PLAjER
                 Label ImdbLabel = new Label
                 {
                     Content = App.Movie[j].score.imdb,
-                    HorizontalAlignment = System.Windows.HorizontalAlignment.Right,
+                    HorizontalAlignment = HorizontalAlignment.Right,
                     VerticalAlignment = VerticalAlignment.Bottom,
                     Margin = new Thickness(0, 0, 30 * S, 0),
-                    Foreground = new System.Windows.Media.SolidColorBrush(System.Windows.Media.Color.FromArgb(255, 238, 191, 31)),
+                    Foreground = new SolidColorBrush(Color.FromArgb(255, 238, 191, 31)),
                     FontSize = 10 * S,
-                    FontFamily = new System.Windows.Media.FontFamily("Segoe UI Semibold"),
+                    FontFamily = new FontFamily("Segoe UI Semibold"),
                     Padding = new Thickness(0, 0, 0, 0),
                     VerticalContentAlignment = VerticalAlignment.Center
                 };
@@ -104,7 +104,7 @@ namespace PLAjER
                 Button ImdbButton = new Button
                 {
                     Style = (Style)MainWindow.SelfRef.FindResource("Flat_Button"),
-                    HorizontalAlignment = System.Windows.HorizontalAlignment.Right,
+                    HorizontalAlignment = HorizontalAlignment.Right,
                     VerticalAlignment = VerticalAlignment.Bottom,
                     Width = 24 * S,
                     Height = 12 * S,
@@ -120,7 +120,7 @@ namespace PLAjER
             // which is the poster's right edge (15 + 240).
             if (iMath.CheckNewAdd(App.Movie[j].added))
             {
-                System.Windows.Controls.Image AddNew = new Image
+                Image AddNew = new Image
                 {
                     Width = 64 * S,
                     Height = 64 * S,
@@ -202,10 +202,10 @@ namespace PLAjER
                 Label PlajerRating = new Label
                 {
                     Content = App.Movie[j].score.necjar,
-                    HorizontalAlignment = System.Windows.HorizontalAlignment.Right,
-                    VerticalAlignment = System.Windows.VerticalAlignment.Bottom,
+                    HorizontalAlignment = HorizontalAlignment.Right,
+                    VerticalAlignment = VerticalAlignment.Bottom,
                     Margin = new Thickness(0, 0, 127 * S, 8 * S),
-                    Foreground = new System.Windows.Media.SolidColorBrush(System.Windows.Media.Color.FromArgb(255, 103, 59, 182)),
+                    Foreground = new SolidColorBrush(Color.FromArgb(255, 103, 59, 182)),
                     FontSize = 14 * S,
                     Padding = new Thickness(0, 0, 0, 0),
                     VerticalContentAlignment = VerticalAlignment.Center
@@ -215,7 +215,7 @@ namespace PLAjER
                 Button PlajerButton = new Button
                 {
                     Style = (Style)MainWindow.SelfRef.FindResource("Flat_Button"),
-                    HorizontalAlignment = System.Windows.HorizontalAlignment.Right,
+                    HorizontalAlignment = HorizontalAlignment.Right,
                     VerticalAlignment = VerticalAlignment.Bottom,
                     Width = 40 * S,
                     Height = 18 * S,
@@ -227,7 +227,7 @@ namespace PLAjER
 
             Button PlajerIcon = new Button
             {
-                HorizontalAlignment = System.Windows.HorizontalAlignment.Right,
+                HorizontalAlignment = HorizontalAlignment.Right,
                 VerticalAlignment = VerticalAlignment.Bottom,
                 Background = new SolidColorBrush(Color.FromArgb(255, 255, 94, 2)),
                 OpacityMask = new ImageBrush(Imaging.BitmapToBitmapImage(Resources.plajer_logo)),
@@ -243,7 +243,7 @@ namespace PLAjER
             var myDropShadowEffect = new System.Windows.Media.Effects.DropShadowEffect
             {
                 BlurRadius = 10 * S,
-                Color = System.Windows.Media.Color.FromArgb(255, 0, 0, 0),
+                Color = Color.FromArgb(255, 0, 0, 0),
                 ShadowDepth = 0,
                 RenderingBias = System.Windows.Media.Effects.RenderingBias.Quality
             };
@@ -251,7 +251,7 @@ namespace PLAjER
             // The background layer is the same poster, blurred and filled to cover. Because it has
             // no fixed size, it is sized after layout below.
             ImageBrush BlurBrush = new ImageBrush(NewImage.Source);
-            BlurBrush.Stretch = System.Windows.Media.Stretch.UniformToFill;
+            BlurBrush.Stretch = Stretch.UniformToFill;
 
             // The negative margin of -75 pushes the blurred layer past the top-left edge, so the
             // blur's soft rim falls outside the captured area.
@@ -350,11 +350,11 @@ namespace PLAjER
             // to the user instead of being taken for a copied image.
             try
             {
-                System.Windows.Clipboard.SetImage(BitmapFrame.Create(renderBitmap));
+                Clipboard.SetImage(BitmapFrame.Create(renderBitmap));
             }
             catch (Exception ex)
             {
-                System.Windows.MessageBox.Show(ex.Message);
+                MessageBox.Show(ex.Message);
             }
         }
 
