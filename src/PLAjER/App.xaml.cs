@@ -103,7 +103,7 @@ namespace PLAjER
                             NotifyUpdate,
                             ChangesUpdated;
 
-        public static System.Windows.Forms.NotifyIcon nIcon = new System.Windows.Forms.NotifyIcon();
+        public static NotifyIcon nIcon = new NotifyIcon();
         public static ContextMenuStrip cm = new ContextMenuStrip();
 
         public static eMain     CurrentMain = eMain.Trailers;
